@@ -1,5 +1,6 @@
 using System; 
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
@@ -9,6 +10,10 @@ using Infragistics;
 // is controlled through the following set of attributes.  
 // Change these attribute values to modify the information associated with an assembly.
 //
+[assembly: AssemblyTitle(AssemblyRef.AssemblyName)]
+[assembly: AssemblyDescription(AssemblyRef.AssemblyDescriptionBase)]
+[assembly: AssemblyProduct(AssemblyRef.AssemblyProduct)]
+[assembly: InternalsVisibleTo("Design.Tests")]
 [assembly: System.Resources.NeutralResourcesLanguage("en-US", System.Resources.UltimateResourceFallbackLocation.Satellite)]
 
 // Setting ComVisible to false makes the types 
