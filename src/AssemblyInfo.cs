@@ -14,6 +14,8 @@ using Infragistics;
 [assembly: AssemblyDescription(AssemblyRef.AssemblyDescriptionBase)]
 [assembly: AssemblyProduct(AssemblyRef.AssemblyProduct)]
 [assembly: InternalsVisibleTo("Design.Tests")]
+[assembly: InternalsVisibleTo("Example")]
+[assembly: StringResourceLocation("Infragistics.Strings")]
 [assembly: System.Resources.NeutralResourcesLanguage("en-US", System.Resources.UltimateResourceFallbackLocation.Satellite)]
 
 // Setting ComVisible to false makes the types 

@@ -13,4 +13,11 @@ public class DesignTests
 		Assert.Equal(AssemblyRef.AssemblyName, assembly.GetName().Name);
 		Assert.Equal(AssemblyRef.AssemblyDescriptionBase, assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description);
 	}
+
+	[Fact]
+	public void GetStringReadsResources()
+	{
+		Assert.Equal("Grid Component for WPF", SR.GetString("GridDescription"));
+		Assert.Null(SR.GetString("NoSuchName"));
+	}
 }
